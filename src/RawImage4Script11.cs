@@ -1,0 +1,25 @@
+using UnityEngine;
+ 
+/// <summary>
+/// Shown at 0.7 when winflg is 2 on stage 15 or 22.
+/// </summary>
+public class RawImage4Script11 : MonoBehaviour {
+	
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		// The reset to zero happens here, before the stage 15 check can show it.
+		if (mokouScript.winflg == 2 && mokouScript.stageflg == 22) {
+			GetComponent<RectTransform>().localScale = new Vector3(0.7f, 0.7f, 0.7f); 
+		} else {
+			GetComponent<RectTransform>().localScale = new Vector3(0, 0, 0); 
+		}
+		if (mokouScript.winflg == 2 && mokouScript.stageflg == 15) {
+			GetComponent<RectTransform>().localScale = new Vector3(0.7f, 0.7f, 0.7f); 
+		}
+
+	}
+}

@@ -1,0 +1,24 @@
+using UnityEngine;
+
+/// <summary>
+/// A gallery reward image for page 8. It shows at scale 0.6 only while the gallery is open on that
+/// page and stage 23 is cleared.
+/// </summary>
+public class gohobiScript8 : MonoBehaviour
+{
+    // Use this for initialization
+    void Start()
+    {
+
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        if (gyarariScript.gyarariflg == 1 && gyarariScript.gyararipage == 8 && mokouScript.stage23clearflg == 1)
+        {
+            GetComponent<RectTransform>().localScale = new Vector3(0.6f, 0.6f, 0.6f);
+        }
+        else { GetComponent<RectTransform>().localScale = new Vector3(0, 0, 0); }
+    }
+}

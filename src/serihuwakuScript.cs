@@ -1,0 +1,24 @@
+using System.Security;
+using System.Security.Permissions;
+using UnityEngine;
+
+public class serihuwakuScript : MonoBehaviour
+{
+	private void Start()
+	{
+	}
+
+	private void Update()
+	{
+		// The frame shows when winflg is 2 or udongesyoukyo is 1, and is hidden by zero scale
+		// otherwise.
+		if (mokouScript.winflg == 2 || MMDPapaScript.udongesyoukyo == 1)
+		{
+			base.GetComponent<RectTransform>().localScale = new Vector3(1f, 1f, 1f);
+		}
+		else
+		{
+			base.GetComponent<RectTransform>().localScale = new Vector3(0f, 0f, 0f);
+		}
+	}
+}
