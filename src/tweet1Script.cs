@@ -22,8 +22,6 @@ public class tweet1Script : MonoBehaviour
 
 	public void reviewPush()
 	{
-		// Only the "details?id=..." part is escaped, so its '?' and '=' become percent codes
-		// instead of staying a plain query string.
-		Application.OpenURL("https://play.google.com/store/apps/" + WWW.EscapeURL("details?id=jp.QuaroVia.MokouHunting"));
+		Application.OpenURL("https://play.google.com/store/apps/details?id=jp.QuaroVia.MokouHunting");
 	}
 }
