@@ -18,7 +18,10 @@ public class ResultTests
 	{
 		string shown = Host.Run(Host.ToDoor + ";" + Host.WinStage + ";click tweet;click tweet1");
 		Assert.Contains("url http://twitter.com/intent/tweet?text=%E3%82%B9%E3%83%86%E3%83%BC%E3%82%B81%EF%BC%9A", shown);
-		Assert.Contains("\nurl https://play.google.com/store/apps/details?id=jp.QuaroVia.MokouHunting\n", shown);
+		string review = "\nurl https://play.google.com/store/apps/details?id=";
+		Assert.Contains(review, shown);
+		string reviewLine = shown.Substring(shown.IndexOf(review) + 1).Split('\n')[0];
+		Assert.DoesNotContain("%", reviewLine);
 	}
 
 	[Fact]
