@@ -49,6 +49,9 @@ static class Program
 				case "look":
 					Look();
 					break;
+				case "skipad":
+					UnityEngine.Advertisements.Advertisement.skip = true;
+					break;
 				default:
 					Console.WriteLine("unknown " + words[0]);
 					break;

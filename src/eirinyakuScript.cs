@@ -32,9 +32,14 @@ public class eirinyakuScript : MonoBehaviour
     {
         if (Advertisement.isReady())
         {
-            Advertisement.Show();
-            // The count goes up as soon as Show is called. No ad result is checked here.
-            mokouScript.abilityeirinyaku++;
+            // The count goes up only for an ad that played to its end, not for one skipped or failed.
+            Advertisement.Show(new ShowOptions { resultCallback = result =>
+            {
+                if (result == ShowResult.Finished)
+                {
+                    mokouScript.abilityeirinyaku++;
+                }
+            } });
         }
         
         

@@ -1,5 +1,6 @@
 // Stand-in for Unity's ad service (UnityEngine.Advertisements), which can't be reached here: an
-// ad is ready once the service is initialized, and showing one just prints "ad shown".
+// ad is ready once the service is initialized, and showing one prints "ad shown" and plays it to its
+// end, or skips it ("ad skipped") after the host's "skipad".
 namespace UnityEngine.Advertisements
 {
 	public static class Advertisement
@@ -16,9 +17,30 @@ namespace UnityEngine.Advertisements
 			return initialized;
 		}
 
-		public static void Show()
+		// Set by the host's "skipad": the next ad is skipped before its end.
+		public static bool skip;
+
+		public static void Show(ShowOptions options)
 		{
 			System.Console.WriteLine("ad shown");
+			if (skip)
+			{
+				System.Console.WriteLine("ad skipped");
+			}
+			ShowResult result = skip ? ShowResult.Skipped : ShowResult.Finished;
+			skip = false;
+			options.resultCallback(result);
 		}
+	}
+
+	public enum ShowResult
+	{
+		Skipped,
+		Finished
+	}
+
+	public class ShowOptions
+	{
+		public System.Action<ShowResult> resultCallback;
 	}
 }

@@ -34,5 +34,8 @@ public class EirinTests
 		Assert.Contains("ad shown\n", shown);
 		Assert.Contains("永琳復活薬：1個\n", shown);
 		Assert.Contains("ignored eirinyaku\n", Host.Run("frames 2;click eirinyaku"));
+		string skipped = Host.Run(Host.ToStairs + ";skipad;click eirinyaku;frames 1;look");
+		Assert.Contains("ad shown\nad skipped\n", skipped);
+		Assert.Contains("永琳復活薬：0個\n", skipped);
 	}
 }
