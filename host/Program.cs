@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Reflection;
 using UnityEngine;
+using UnityEngine.Advertisements;
 using UnityEngine.UI;
 
 static class Program
@@ -50,7 +51,7 @@ static class Program
 					Look();
 					break;
 				case "skipad":
-					UnityEngine.Advertisements.Advertisement.skip = true;
+					Advertisement.skip = true;
 					break;
 				default:
 					Console.WriteLine("unknown " + words[0]);

@@ -23,12 +23,13 @@ namespace UnityEngine.Advertisements
 		public static void Show(ShowOptions options)
 		{
 			System.Console.WriteLine("ad shown");
+			ShowResult result = ShowResult.Finished;
 			if (skip)
 			{
 				System.Console.WriteLine("ad skipped");
+				result = ShowResult.Skipped;
+				skip = false;
 			}
-			ShowResult result = skip ? ShowResult.Skipped : ShowResult.Finished;
-			skip = false;
 			options.resultCallback(result);
 		}
 	}
