@@ -1,5 +1,3 @@
-using System.Security;
-using System.Security.Permissions;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -17,79 +15,79 @@ public class serihuScript : MonoBehaviour
 		// required stage flag is still 0, so the caption text is rewritten every frame.
 		if (gyarariScript.gyararipage == 1)
 		{
-			base.GetComponent<Text>().text = "『すれ違い』";
+			GetComponent<Text>().text = "『すれ違い』";
 			if (mokouScript.stage1clearflg == 0)
 			{
-				base.GetComponent<Text>().text = "クエスト難度★を全てクリアで解禁！";
+				GetComponent<Text>().text = "クエスト難度★を全てクリアで解禁！";
 			}
 		}
 		if (gyarariScript.gyararipage == 2)
 		{
-			base.GetComponent<Text>().text = "『雪の妖怪との格闘』";
+			GetComponent<Text>().text = "『雪の妖怪との格闘』";
 			if (mokouScript.stage2clearflg == 0)
 			{
-				base.GetComponent<Text>().text = "クエスト難度★★を全てクリアで解禁！";
+				GetComponent<Text>().text = "クエスト難度★★を全てクリアで解禁！";
 			}
 		}
 		if (gyarariScript.gyararipage == 3)
 		{
-			base.GetComponent<Text>().text = "『どこからでもかかってきな』";
+			GetComponent<Text>().text = "『どこからでもかかってきな』";
 			// Pages 3 to 8 need every listed stage cleared; one uncleared stage is enough to show
 			// the hint.
 			if (mokouScript.stage3clearflg == 0 || mokouScript.stage4clearflg == 0)
 			{
-				base.GetComponent<Text>().text = "クエスト難度★★★を全てクリアで解禁！";
+				GetComponent<Text>().text = "クエスト難度★★★を全てクリアで解禁！";
 			}
 		}
 		if (gyarariScript.gyararipage == 4)
 		{
-			base.GetComponent<Text>().text = "『見切り』";
+			GetComponent<Text>().text = "『見切り』";
 			if (mokouScript.stage5clearflg == 0 || mokouScript.stage6clearflg == 0)
 			{
-				base.GetComponent<Text>().text = "クエスト難度★★★★を全てクリアで解禁！";
+				GetComponent<Text>().text = "クエスト難度★★★★を全てクリアで解禁！";
 			}
 		}
 		if (gyarariScript.gyararipage == 5)
 		{
-			base.GetComponent<Text>().text = "『寸止め』";
+			GetComponent<Text>().text = "『寸止め』";
 			if (mokouScript.stage7clearflg == 0 || mokouScript.stage8clearflg == 0 || mokouScript.stage9clearflg == 0)
 			{
-				base.GetComponent<Text>().text = "クエスト難度★★★★★を全てクリアで解禁！";
+				GetComponent<Text>().text = "クエスト難度★★★★★を全てクリアで解禁！";
 			}
 		}
 		if (gyarariScript.gyararipage == 6)
 		{
-			base.GetComponent<Text>().text = "『吸血鬼の脚力』";
+			GetComponent<Text>().text = "『吸血鬼の脚力』";
 			if (mokouScript.stage12clearflg == 0 || mokouScript.stage13clearflg == 0 || mokouScript.stage14clearflg == 0)
 			{
-				base.GetComponent<Text>().text = "クエスト難度★7を全てクリアで解禁！";
+				GetComponent<Text>().text = "クエスト難度★7を全てクリアで解禁！";
 			}
 		}
 		if (gyarariScript.gyararipage == 7)
 		{
-			base.GetComponent<Text>().text = "『届かない』";
+			GetComponent<Text>().text = "『届かない』";
 			if (mokouScript.stage15clearflg == 0)
 			{
-				base.GetComponent<Text>().text = "クエスト難度★8を全てクリアで解禁！";
+				GetComponent<Text>().text = "クエスト難度★8を全てクリアで解禁！";
 			}
 		}
 		if (gyarariScript.gyararipage == 8)
 		{
-			base.GetComponent<Text>().text = "『目にも留まらぬ仙人パンチ』";
+			GetComponent<Text>().text = "『目にも留まらぬ仙人パンチ』";
 			if (mokouScript.stage23clearflg == 0)
 			{
-				base.GetComponent<Text>().text = "クエスト難度★12を全てクリアで解禁！";
+				GetComponent<Text>().text = "クエスト難度★12を全てクリアで解禁！";
 			}
 		}
 		// Visibility is set by scale, not by enabling the object, so Update keeps running while
 		// the caption is hidden.
-		if (gyarariScript.gyarariflg == 1 && serihuScript.serihuflg == 0)
+		if (gyarariScript.gyarariflg == 1 && serihuflg == 0)
 		{
-			base.GetComponent<RectTransform>().localScale = new Vector3(1f, 1f, 1f);
+			GetComponent<RectTransform>().localScale = new Vector3(1f, 1f, 1f);
 		}
 		else
 		{
-			base.GetComponent<RectTransform>().localScale = new Vector3(0f, 0f, 0f);
+			GetComponent<RectTransform>().localScale = new Vector3(0f, 0f, 0f);
 		}
 	}
 }

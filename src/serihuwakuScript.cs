@@ -1,5 +1,3 @@
-using System.Security;
-using System.Security.Permissions;
 using UnityEngine;
 
 public class serihuwakuScript : MonoBehaviour
@@ -14,11 +12,11 @@ public class serihuwakuScript : MonoBehaviour
 		// otherwise.
 		if (mokouScript.winflg == 2 || MMDPapaScript.udongesyoukyo == 1)
 		{
-			base.GetComponent<RectTransform>().localScale = new Vector3(1f, 1f, 1f);
+			GetComponent<RectTransform>().localScale = new Vector3(1f, 1f, 1f);
 		}
 		else
 		{
-			base.GetComponent<RectTransform>().localScale = new Vector3(0f, 0f, 0f);
+			GetComponent<RectTransform>().localScale = new Vector3(0f, 0f, 0f);
 		}
 	}
 }

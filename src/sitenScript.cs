@@ -1,5 +1,3 @@
-using System.Security;
-using System.Security.Permissions;
 using UnityEngine;
 
 public class sitenScript : MonoBehaviour
@@ -20,7 +18,7 @@ public class sitenScript : MonoBehaviour
 		// and never clears it.
 		if (mokouScript.hissatuflg == 0)
 		{
-			sitenScript.sitenhenkouflg = 1;
+			sitenhenkouflg = 1;
 		}
 	}
 }

@@ -1,5 +1,3 @@
-using System.Security;
-using System.Security.Permissions;
 using UnityEngine;
 
 public class tameruScript : MonoBehaviour

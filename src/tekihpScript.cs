@@ -1,5 +1,3 @@
-using System.Security;
-using System.Security.Permissions;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -14,14 +12,14 @@ public class tekihpScript : MonoBehaviour
 		// The gauge is hidden when stageflg is 0 and shown in any stage.
 		if (mokouScript.stageflg == 0)
 		{
-			base.GetComponent<RectTransform>().localScale = new Vector3(0f, 0f, 0f);
+			GetComponent<RectTransform>().localScale = new Vector3(0f, 0f, 0f);
 		}
 		else
 		{
-			base.GetComponent<RectTransform>().localScale = new Vector3(1f, 1f, 1f);
+			GetComponent<RectTransform>().localScale = new Vector3(1f, 1f, 1f);
 		}
 		// fillAmount is clamped by Unity to the range 0 to 1, so tekihp is expected as a fraction
 		// of full HP.
-		base.GetComponent<Image>().fillAmount = mokouScript.tekihp;
+		GetComponent<Image>().fillAmount = mokouScript.tekihp;
 	}
 }

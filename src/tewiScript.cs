@@ -1,5 +1,3 @@
-using System.Security;
-using System.Security.Permissions;
 using UnityEngine;
 
 public class tewiScript : MonoBehaviour
@@ -14,16 +12,16 @@ public class tewiScript : MonoBehaviour
 	{
 		if (MMDPapaScript.kaiwaflg == 1)
 		{
-			base.GetComponent<Animator>().SetInteger("kaiwaflg", 1);
+			GetComponent<Animator>().SetInteger("kaiwaflg", 1);
 		}
 		else
 		{
-			base.GetComponent<Animator>().SetInteger("kaiwaflg", 0);
+			GetComponent<Animator>().SetInteger("kaiwaflg", 0);
 		}
 		// LookAt the origin and then adding 180 degrees to yaw turns the model to face away from
 		// the origin.
-		base.transform.LookAt(new Vector3(0f, 0f, 0f));
+		transform.LookAt(new Vector3(0f, 0f, 0f));
 		// Pitch and roll are zeroed so only the yaw is kept.
-		base.transform.eulerAngles = new Vector3(0f, base.transform.eulerAngles.y + 180f, 0f);
+		transform.eulerAngles = new Vector3(0f, transform.eulerAngles.y + 180f, 0f);
 	}
 }

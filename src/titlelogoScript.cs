@@ -1,5 +1,3 @@
-using System.Security;
-using System.Security.Permissions;
 using UnityEngine;
 
 public class titlelogoScript : MonoBehaviour
@@ -12,40 +10,40 @@ public class titlelogoScript : MonoBehaviour
 	{
 		// The static field holds this instance's AudioSource, so other scripts can trigger
 		// playback through saisei.
-		titlelogoScript.audioSource = base.GetComponent<AudioSource>();
+		audioSource = GetComponent<AudioSource>();
 	}
 
 	private void Update()
 	{
 		// saisei is cleared right after Play so that one request plays once rather than restarting
 		// the music every frame.
-		if (titlelogoScript.saisei == 1)
+		if (saisei == 1)
 		{
-			titlelogoScript.audioSource.Play();
-			titlelogoScript.saisei = 0;
+			audioSource.Play();
+			saisei = 0;
 		}
 		// The music is unmuted only inside a stage, and muted again while udongesyoukyo is 1. On
 		// the stageflg 0 screen it stays muted.
 		if (mokouScript.stageflg != 0)
 		{
-			base.GetComponent<AudioSource>().mute = false;
+			GetComponent<AudioSource>().mute = false;
 			if (MMDPapaScript.udongesyoukyo == 1)
 			{
-				base.GetComponent<AudioSource>().mute = true;
+				GetComponent<AudioSource>().mute = true;
 			}
 		}
 		else
 		{
-			base.GetComponent<AudioSource>().mute = true;
+			GetComponent<AudioSource>().mute = true;
 		}
 		// The logo shows only while titlelogo's titleflg is 1.
 		if (MMDPapaScript.titleflg == 1)
 		{
-			base.GetComponent<RectTransform>().localScale = new Vector3(1f, 1f, 1f);
+			GetComponent<RectTransform>().localScale = new Vector3(1f, 1f, 1f);
 		}
 		else
 		{
-			base.GetComponent<RectTransform>().localScale = new Vector3(0f, 0f, 0f);
+			GetComponent<RectTransform>().localScale = new Vector3(0f, 0f, 0f);
 		}
 	}
 }

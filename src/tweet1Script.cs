@@ -1,5 +1,3 @@
-using System.Security;
-using System.Security.Permissions;
 using UnityEngine;
 
 public class tweet1Script : MonoBehaviour
@@ -12,11 +10,11 @@ public class tweet1Script : MonoBehaviour
 	{
 		if (mokouScript.winflg == 1)
 		{
-			base.GetComponent<RectTransform>().localScale = new Vector3(1f, 1f, 1f);
+			GetComponent<RectTransform>().localScale = new Vector3(1f, 1f, 1f);
 		}
 		else
 		{
-			base.GetComponent<RectTransform>().localScale = new Vector3(0f, 0f, 0f);
+			GetComponent<RectTransform>().localScale = new Vector3(0f, 0f, 0f);
 		}
 	}
 
