@@ -14,7 +14,7 @@ public class tikaihonooScript : MonoBehaviour
 	{
 		// The damage applies on each physics step that the collider stays inside the trigger while
 		// charging, before a win and outside hissatu.
-		if (mokouScript.tameruflg == 1 && mokouScript.winflg == 0 && mokouScript.hissatuflg == 0 && mokouScript.winflg == 0)
+		if (mokouScript.tameruflg == 1 && mokouScript.winflg == 0 && mokouScript.hissatuflg == 0)
 		{
 			hpkurukuruScript.kurukuru = 1;
 			// Damage per step is abilityhakka × 0.0024 ÷ tekibougyo. For example, abilityhakka 10
