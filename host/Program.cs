@@ -158,14 +158,14 @@ static class Program
 		}
 	}
 
-	static string N(float value)
+	static string Format(float value)
 	{
 		return value.ToString("0.00", CultureInfo.InvariantCulture);
 	}
 
-	static string N(Vector3 v)
+	static string Format(Vector3 v)
 	{
-		return "(" + N(v.x) + ", " + N(v.y) + ", " + N(v.z) + ")";
+		return "(" + Format(v.x) + ", " + Format(v.y) + ", " + Format(v.z) + ")";
 	}
 
 	static void Look()
@@ -173,13 +173,13 @@ static class Program
 		GameObject papa = Find("MMDPapa");
 		if (papa != null)
 		{
-			Console.WriteLine("player " + N(papa.transform.position.x) + " " + N(papa.transform.position.z));
+			Console.WriteLine("player " + Format(papa.transform.position.x) + " " + Format(papa.transform.position.z));
 		}
 		GameObject camera = Find("camera");
 		if (camera != null)
 		{
 			Vector3 p = camera.transform.position;
-			Console.WriteLine("camera " + N(p.x) + " " + N(p.y) + " " + N(p.z));
+			Console.WriteLine("camera " + Format(p.x) + " " + Format(p.y) + " " + Format(p.z));
 		}
 		foreach (string parent in new[] { "MMDPapa", "questPapa" })
 		{
@@ -201,7 +201,7 @@ static class Program
 			ParticleEmitter emitter = go.GetComponent<ParticleEmitter>();
 			if (emitter != null && go.activeInHierarchy && emitter.maxSize > 0)
 			{
-				Console.WriteLine("emitter " + go.name + " " + N(emitter.maxSize) + " " + N(emitter.worldVelocity));
+				Console.WriteLine("emitter " + go.name + " " + Format(emitter.maxSize) + " " + Format(emitter.worldVelocity));
 			}
 		}
 		foreach (GameObject go in GameObject.all)
@@ -220,7 +220,7 @@ static class Program
 			}
 			if (image != null)
 			{
-				line += ": " + N(image.fillAmount);
+				line += ": " + Format(image.fillAmount);
 			}
 			if (button != null && !button.interactable)
 			{
@@ -228,7 +228,7 @@ static class Program
 			}
 			if (go.transform.eulerAngles.z != 0)
 			{
-				line += " turned " + N(go.transform.eulerAngles.z);
+				line += " turned " + Format(go.transform.eulerAngles.z);
 			}
 			Console.WriteLine(line);
 		}
